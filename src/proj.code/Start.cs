@@ -1,0 +1,5 @@
+static class Start {
+  static void Main() {
+    _SmallBasicProgram._Main();
+  }
+}
