@@ -14,16 +14,16 @@ internal sealed class _SmallBasicProgram {
     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Tuition rate per year is " + rate);
     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"");
     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Tuition fee for next 10 years : ");
-    x = (Microsoft.SmallBasic.Library.Primitive)1d;
+    x = 1;
     while (true) {
-      if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((x <= (Microsoft.SmallBasic.Library.Primitive)10d))) {
+      if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(x <= 10)) {
         break;
       }
 
       increase = rate / (Microsoft.SmallBasic.Library.Primitive)100d * fee;
       fee += increase;
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Tuition fee for year : " + x + (Microsoft.SmallBasic.Library.Primitive)" is " + Microsoft.SmallBasic.Library.Math.Round(fee));
-      x += (Microsoft.SmallBasic.Library.Primitive)1d;
+      x += 1;
     }
 
     Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
